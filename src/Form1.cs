@@ -1,5 +1,8 @@
 using EAdatIFTestClient.EAdatService;
 using System;
+using System.Configuration;
+using System.IO;
+using System.Runtime.Serialization;
 using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
@@ -140,6 +143,165 @@ namespace EAdatIFTestClient
             public ResponseStoreDontesData StoreDontesResult1;
             public ResponseGetDontesData getDontesResult1;
             public ResponseStoreNemIlletekesKerelemData storeNemIlletekesKerelemResult1;
+        }
+
+        /// <summary>
+        /// Az ablak állapota: az időzítő és a feldolgozó szál is ezen a mezőn dolgozik, nem másolaton.
+        /// </summary>
+        public Ertekek ert;
+
+        public Form1()
+        {
+            InitializeComponent();
+            this.Text = cimsor;
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            KonyvtarakBeallitasa(ref ert, ConfigurationManager.AppSettings["MunkaKonyvtar"]);
+            ert.lbxKeresLista = lbxKeresLista;
+            ert.lbxKeresKihagyLista = lbxKeresKihagyLista;
+            ert.lbxKeres = lbxKeres;
+            ert.lbxValasz = lbxValasz;
+            ert.lbxHiba = lbxHiba;
+            ert.EADATServicesClient1 = new FOKAServicesClient();
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// A munkakönyvtár (relatív útvonal esetén az aktuális könyvtárhoz képest) alkönyvtárai,
+        /// létrehozva.
+        /// </summary>
+        public static void KonyvtarakBeallitasa(ref Ertekek ert, string munkaKonyvtar)
+        {
+            string gyoker = Path.GetFullPath(munkaKonyvtar);
+            ert.KeresDir = Directory.CreateDirectory(Path.Combine(gyoker, "Keres")).FullName;
+            ert.ValaszDir = Directory.CreateDirectory(Path.Combine(gyoker, "Valasz")).FullName;
+            ert.KeresKeszDir = Directory.CreateDirectory(Path.Combine(gyoker, "KeresKesz")).FullName;
+            ert.ValaszKeszDir = Directory.CreateDirectory(Path.Combine(gyoker, "ValaszKesz")).FullName;
+            ert.FeldolgozasAlattDir = Directory.CreateDirectory(Path.Combine(gyoker, "FeldolgozasAlatt")).FullName;
+            ert.HibaDir = Directory.CreateDirectory(Path.Combine(gyoker, "Hiba")).FullName;
+            ert.tempDir = Directory.CreateDirectory(Path.Combine(gyoker, "Temp")).FullName;
+        }
+
+        /// <summary>
+        /// A "Muvelet_barmi.xml" nevű fájl művelete, ha az a FOKAServices egyik művelete; különben null.
+        /// </summary>
+        public static string MuveletNevFajlbol(string fajlNev)
+        {
+            int i = fajlNev.IndexOf('_');
+            if (i < 1 || !fajlNev.EndsWith(".xml", StringComparison.OrdinalIgnoreCase))
+                return null;
+            string muvelet = fajlNev.Substring(0, i);
+            return typeof(FOKAServices).GetMethod(muvelet) != null ? muvelet : null;
+        }
+
+        public void timer1_Tick(object sender, EventArgs e)
+        {
+            string[] fajlok = Directory.GetFiles(ert.KeresDir);
+            Array.Sort(fajlok, (a, b) => File.GetLastWriteTime(a).CompareTo(File.GetLastWriteTime(b)));
+            ert.lbxKeresLista.Items.Clear();
+            string kovetkezo = null;
+            foreach (string fajl in fajlok)
+            {
+                string fajlNev = Path.GetFileName(fajl);
+                ert.lbxKeresLista.Items.Add(fajlNev);
+                if (MuveletNevFajlbol(fajlNev) == null)
+                {
+                    if (!ert.lbxKeresKihagyLista.Items.Contains(fajlNev))
+                        ert.lbxKeresKihagyLista.Items.Add(fajlNev);
+                }
+                else if (kovetkezo == null)
+                    kovetkezo = fajlNev;
+            }
+            if (!ert.fut && kovetkezo != null)
+            {
+                ert.aktKeresFajlNev = kovetkezo;
+                ert.muveletNev = MuveletNevFajlbol(kovetkezo);
+                ert.szalIndulIdopont = DateTime.Now;
+                ert.kesz = false;
+                ert.fut = true;
+                ert.thrd1 = new Thread(() => KeresFeldolgozas(ref ert));
+                ert.thrd1.IsBackground = true;
+                ert.thrd1.Start();
+            }
+        }
+
+        /// <summary>
+        /// Elküldi az aktKeresFajlNev kérést a muveletNev műveletnek, a választ a ValaszDir-be írja,
+        /// hiba esetén a kérést és a hiba szövegét a HibaDir-be teszi.
+        /// </summary>
+        public static void KeresFeldolgozas(ref Ertekek ert)
+        {
+            string keresFajl = Path.Combine(ert.KeresDir, ert.aktKeresFajlNev);
+            string alattFajl = Path.Combine(ert.FeldolgozasAlattDir, ert.aktKeresFajlNev);
+            try
+            {
+                Athelyez(keresFajl, alattFajl);
+                object valasz = MuveletVegrehajtas(ref ert, alattFajl);
+                string tempFajl = Path.Combine(ert.tempDir, ert.aktKeresFajlNev);
+                using (FileStream fs = File.Create(tempFajl))
+                {
+                    new DataContractSerializer(valasz.GetType()).WriteObject(fs, valasz);
+                }
+                Athelyez(tempFajl, Path.Combine(ert.ValaszDir, ert.aktKeresFajlNev));
+                Athelyez(alattFajl, Path.Combine(ert.KeresKeszDir, ert.aktKeresFajlNev));
+                ListaHozzaad(ert.lbxKeres, ert.muveletNev + ": " + ert.aktKeresFajlNev);
+                ListaHozzaad(ert.lbxValasz, ert.aktKeresFajlNev);
+            }
+            catch (Exception ex)
+            {
+                ert.HibaSzov = ex.Message;
+                Athelyez(File.Exists(alattFajl) ? alattFajl : keresFajl, Path.Combine(ert.HibaDir, ert.aktKeresFajlNev));
+                File.WriteAllText(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev + ".txt"), ert.HibaSzov);
+                ListaHozzaad(ert.lbxHiba, ert.aktKeresFajlNev + ": " + ert.HibaSzov);
+            }
+            ert.szalKeszIdopont = DateTime.Now;
+            ert.eltelt = ert.szalKeszIdopont - ert.szalIndulIdopont;
+            ert.kesz = true;
+            ert.fut = false;
+        }
+
+        static object MuveletVegrehajtas(ref Ertekek ert, string keresFajl)
+        {
+            FOKAServicesClient kliens = ert.EADATServicesClient1;
+            switch (ert.muveletNev)
+            {
+                case "GetSzervezetiAdatok": return ert.getSzervezetiAdatokResult1 = kliens.GetSzervezetiAdatok(Beolvas<RequestGetSzervezetiAdatokData>(keresFajl));
+                case "ListKodtar": return ert.ListKodtarResult1 = kliens.ListKodtar(Beolvas<RequestListKodtarData>(keresFajl));
+                case "StoreUgyfel": return ert.StoreUgyfelResult1 = kliens.StoreUgyfel(Beolvas<RequestStoreUgyfelData>(keresFajl));
+                case "GetUgyfel": return ert.GetUgyfelResult1 = kliens.GetUgyfel(Beolvas<RequestGetUgyfelData>(keresFajl));
+                case "ListUgyfel": return ert.listUgyfelResult1 = kliens.ListUgyfel(Beolvas<RequestListUgyfelData>(keresFajl));
+                case "ListUgyfelDokumentumok": return ert.listUgyfelDokResult1 = kliens.ListUgyfelDokumentumok(Beolvas<RequestListUgyfelDokumentumokData>(keresFajl));
+                case "StoreKerelem": return ert.StoreKerelemResult1 = kliens.StoreKerelem(Beolvas<RequestStoreKerelemData>(keresFajl));
+                case "GetKerelem": return ert.getKerelemResult1 = kliens.GetKerelem(Beolvas<RequestGetKerelemData>(keresFajl));
+                case "StoreNemIlletekesKerelem": return ert.storeNemIlletekesKerelemResult1 = kliens.StoreNemIlletekesKerelem(Beolvas<RequestStoreNemIlletekesKerelemData>(keresFajl));
+                case "StoreDontes": return ert.StoreDontesResult1 = kliens.StoreDontes(Beolvas<RequestStoreDontesData>(keresFajl));
+                case "GetDontes": return ert.getDontesResult1 = kliens.GetDontes(Beolvas<RequestGetDontesData>(keresFajl));
+                default: throw new NotSupportedException("Ismeretlen művelet: " + ert.muveletNev);
+            }
+        }
+
+        static T Beolvas<T>(string fajl)
+        {
+            using (FileStream fs = File.OpenRead(fajl))
+            {
+                return (T)new DataContractSerializer(typeof(T)).ReadObject(fs);
+            }
+        }
+
+        static void Athelyez(string honnan, string hova)
+        {
+            File.Delete(hova);
+            File.Move(honnan, hova);
+        }
+
+        static void ListaHozzaad(ListBox lbx, string sor)
+        {
+            if (lbx.InvokeRequired)
+                lbx.BeginInvoke(new Action(() => lbx.Items.Add(sor)));
+            else
+                lbx.Items.Add(sor);
         }
     }//osztály vége
 }//namespace vége
