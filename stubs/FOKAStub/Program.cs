@@ -16,7 +16,7 @@ namespace FOKAStub
         public static ServiceHost Inditas(string cim)
         {
             ServiceHost host = new ServiceHost(new FOKAStubService());
-            host.AddServiceEndpoint(typeof(FOKAServices), new BasicHttpBinding(), cim);
+            host.AddServiceEndpoint(typeof(FOKAServices), new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, cim);
             host.Open();
             return host;
         }
