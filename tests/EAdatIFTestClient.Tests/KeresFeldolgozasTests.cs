@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading;
 using System.Windows.Forms;
 using EAdatIFTestClient.EAdatService;
 using Xunit;
@@ -69,13 +70,24 @@ namespace EAdatIFTestClient.Tests
         }
 
         /// <summary>
+        /// Runs Form1's processing on a worker thread, as the timer does: this thread made list boxes,
+        /// so it holds a WinForms synchronization context that a blocked service call can't use.
+        /// </summary>
+        void Feldolgozas()
+        {
+            Thread szal = new Thread(() => Form1.KeresFeldolgozas(ref ert));
+            szal.Start();
+            szal.Join();
+        }
+
+        /// <summary>
         /// Drops the request into Keres, runs Form1's processing on it and reads the answer back from Valasz.
         /// </summary>
         T Kuld<T>(string muvelet, object keres)
         {
             ert.aktKeresFajlNev = KeresFajl(muvelet, keres);
             ert.muveletNev = muvelet;
-            Form1.KeresFeldolgozas(ref ert);
+            Feldolgozas();
             Assert.True(File.Exists(Path.Combine(ert.ValaszDir, ert.aktKeresFajlNev)), ert.HibaSzov);
             Assert.True(File.Exists(Path.Combine(ert.KeresKeszDir, ert.aktKeresFajlNev)));
             using (FileStream fs = File.OpenRead(Path.Combine(ert.ValaszDir, ert.aktKeresFajlNev)))
@@ -183,13 +195,13 @@ namespace EAdatIFTestClient.Tests
             ert.muveletNev = "GetUgyfel";
             File.WriteAllText(Path.Combine(ert.KeresDir, ert.aktKeresFajlNev),
                 "<RequestGetUgyfelData xmlns=\"http://www.fszh.hu\"><FelhasznaloLogin>u1</FelhasznaloLogin></RequestGetUgyfelData>");
-            Form1.KeresFeldolgozas(ref ert);
+            Feldolgozas();
             Assert.Contains("UgyfelId", File.ReadAllText(Path.Combine(ert.HibaDir, "GetUgyfel_hianyos.xml.txt")));
             Assert.True(File.Exists(Path.Combine(ert.HibaDir, "GetUgyfel_hianyos.xml")));
 
             // A client the service does not know: its fault names the Id.
             ert.aktKeresFajlNev = KeresFajl("GetUgyfel", new RequestGetUgyfelData { FelhasznaloLogin = "u1", UgyfelId = 987654 });
-            Form1.KeresFeldolgozas(ref ert);
+            Feldolgozas();
             Assert.Contains("987654", File.ReadAllText(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev + ".txt")));
             Assert.True(File.Exists(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev)));
             Assert.Empty(Directory.GetFiles(ert.ValaszDir));
