@@ -246,7 +246,7 @@ namespace EAdatIFTestClient
                 }
                 Athelyez(tempFajl, Path.Combine(ert.ValaszDir, ert.aktKeresFajlNev));
                 Athelyez(alattFajl, Path.Combine(ert.KeresKeszDir, ert.aktKeresFajlNev));
-                ListaHozzaad(ert.lbxKeres, ert.muveletNev + ": " + ert.aktKeresFajlNev);
+                ListaHozzaad(ert.lbxKeres, ert.szalIndulIdopont.ToString("HH:mm:ss") + " " + ert.aktKeresFajlNev);
                 ListaHozzaad(ert.lbxValasz, ert.aktKeresFajlNev);
             }
             catch (Exception ex)

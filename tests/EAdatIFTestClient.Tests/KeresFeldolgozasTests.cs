@@ -218,15 +218,18 @@ namespace EAdatIFTestClient.Tests
                 File.WriteAllText(Path.Combine(ert.KeresDir, "jegyzet.txt"), "nem kérés");
                 string keresNev = KeresFajl("GetSzervezetiAdatok", new RequestGetSzervezetiAdatokData());
                 form.timer1_Tick(null, EventArgs.Empty);
-                Assert.True(form.ert.thrd1.Join(TimeSpan.FromSeconds(30)));
+                Form1.Ertekek inditaskor = form.ert;
+                Assert.True(inditaskor.thrd1.Join(TimeSpan.FromSeconds(30)));
                 form.timer1_Tick(null, EventArgs.Empty);
 
-                Assert.False(form.ert.fut);
-                Assert.True(form.ert.kesz);
-                Assert.NotNull(form.ert.getSzervezetiAdatokResult1);
+                // The thread worked on the form's own Ertekek, not on a copy of it.
+                Form1.Ertekek allapot = form.ert;
+                Assert.False(allapot.fut);
+                Assert.True(allapot.kesz);
+                Assert.NotNull(allapot.getSzervezetiAdatokResult1);
                 Assert.True(File.Exists(Path.Combine(ert.ValaszDir, keresNev)));
                 Assert.True(File.Exists(Path.Combine(ert.KeresDir, "jegyzet.txt")));
-                Assert.Equal(new object[] { "jegyzet.txt" }, form.ert.lbxKeresKihagyLista.Items.Cast<object>());
+                Assert.Equal(new object[] { "jegyzet.txt" }, allapot.lbxKeresKihagyLista.Items.Cast<object>());
             }
         }
     }
