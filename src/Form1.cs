@@ -146,7 +146,7 @@ namespace EAdatIFTestClient
         }
 
         /// <summary>
-        /// Az ablak állapota: az időzítő és a feldolgozó szál is ezen a mezőn dolgozik, nem másolaton.
+        /// The form's state. The timer and the worker thread both work on this field, never on a copy.
         /// </summary>
         public Ertekek ert;
 
@@ -169,8 +169,8 @@ namespace EAdatIFTestClient
         }
 
         /// <summary>
-        /// A munkakönyvtár (relatív útvonal esetén az aktuális könyvtárhoz képest) alkönyvtárai,
-        /// létrehozva.
+        /// Points the folder fields at the working folder's subfolders and creates them. A relative
+        /// working folder is taken from the current folder.
         /// </summary>
         public static void KonyvtarakBeallitasa(ref Ertekek ert, string munkaKonyvtar)
         {
@@ -185,7 +185,7 @@ namespace EAdatIFTestClient
         }
 
         /// <summary>
-        /// A "Muvelet_barmi.xml" nevű fájl művelete, ha az a FOKAServices egyik művelete; különben null.
+        /// The operation named by a file "Operation_anything.xml" if FOKAServices has it; otherwise null.
         /// </summary>
         public static string MuveletNevFajlbol(string fajlNev)
         {
@@ -228,8 +228,8 @@ namespace EAdatIFTestClient
         }
 
         /// <summary>
-        /// Elküldi az aktKeresFajlNev kérést a muveletNev műveletnek, a választ a ValaszDir-be írja,
-        /// hiba esetén a kérést és a hiba szövegét a HibaDir-be teszi.
+        /// Sends the request file aktKeresFajlNev to the operation muveletNev and writes the answer into
+        /// ValaszDir; on any failure the request and its error text go to HibaDir.
         /// </summary>
         public static void KeresFeldolgozas(ref Ertekek ert)
         {

@@ -6,7 +6,7 @@ namespace EAdatIFTestClient
     static class Program
     {
         /// <summary>
-        /// Az alkalmazás belépési pontja.
+        /// The main entry point for the application.
         /// </summary>
         [STAThread]
         static void Main()

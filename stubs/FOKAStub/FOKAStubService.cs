@@ -146,8 +146,8 @@ namespace FOKAStub
         }
 
         /// <summary>
-        /// A KodtarElemData minden ismert fajtájából egy elem; az OKJ-féle szakképzettségek az OSZK-val,
-        /// az állampolgárság az országgal, az irányítószám a településsel.
+        /// One entry of each kind in KodtarElemData's KnownType list; the qualifications carry the OSZK
+        /// entry, the citizenship its country, the postcode its settlement.
         /// </summary>
         static KodtarElemData[] KodtarFeltoltes()
         {

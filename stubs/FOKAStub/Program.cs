@@ -11,7 +11,7 @@ namespace FOKAStub
         public const string AlapCim = "http://127.0.0.1:8733/FOKAServices";
 
         /// <summary>
-        /// A FOKAStubService egy új példánya a megadott címen, megnyitva.
+        /// A new FOKAStubService, hosted and opened at the given address.
         /// </summary>
         public static ServiceHost Inditas(string cim)
         {
