@@ -229,7 +229,7 @@ namespace EAdatIFTestClient
 
         /// <summary>
         /// Sends the request file aktKeresFajlNev to the operation muveletNev and writes the answer into
-        /// ValaszDir; on any failure the request and its error text go to HibaDir.
+        /// ValaszDir; on any failure its error text goes to HibaDir, with the request if it was taken from KeresDir.
         /// </summary>
         public static void KeresFeldolgozas(ref Ertekek ert)
         {
@@ -252,7 +252,8 @@ namespace EAdatIFTestClient
             catch (Exception ex)
             {
                 ert.HibaSzov = ex.Message;
-                Athelyez(File.Exists(alattFajl) ? alattFajl : keresFajl, Path.Combine(ert.HibaDir, ert.aktKeresFajlNev));
+                if (File.Exists(alattFajl))
+                    Athelyez(alattFajl, Path.Combine(ert.HibaDir, ert.aktKeresFajlNev));
                 File.WriteAllText(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev + ".txt"), ert.HibaSzov);
                 ListaHozzaad(ert.lbxHiba, ert.aktKeresFajlNev + ": " + ert.HibaSzov);
             }
