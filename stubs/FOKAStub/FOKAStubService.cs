@@ -115,7 +115,10 @@ namespace FOKAStub
             {
                 DontesData dontes = request.Dontes;
                 Keres(ugyfelek, dontes.UgyfelId, "ügyfél");
-                dontes.Id = dontesek.Count + 1;
+                if (dontes.Id == null)
+                    dontes.Id = dontesek.Count + 1;
+                else
+                    Keres(dontesek, dontes.Id, "döntés");
                 dontesek[dontes.Id.Value] = dontes;
                 return new ResponseStoreDontesData { DontesId = dontes.Id };
             }
@@ -132,7 +135,10 @@ namespace FOKAStub
         long? KerelemTarolas(KerelemData kerelem)
         {
             Keres(ugyfelek, kerelem.UgyfelId, "ügyfél");
-            kerelem.Id = kerelmek.Count + 1;
+            if (kerelem.Id == null)
+                kerelem.Id = kerelmek.Count + 1;
+            else
+                Keres(kerelmek, kerelem.Id, "kérelem");
             kerelmek[kerelem.Id.Value] = kerelem;
             return kerelem.Id;
         }
