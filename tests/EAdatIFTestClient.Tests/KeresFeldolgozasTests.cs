@@ -134,6 +134,12 @@ namespace EAdatIFTestClient.Tests
             MegallapitoHatarozatData megallapito = Assert.IsType<MegallapitoHatarozatData>(vissza);
             Assert.Equal(JogosultsagiIdoszakEnum.NyugdijElottiAllaskeresesiSegely, megallapito.Tipus);
             Assert.Equal("UI-1", megallapito.Ugyiratszam);
+
+            // Stored again under its Id, the decision is revoked, not stored as a new one.
+            dontes.Id = id;
+            dontes.Visszavonva = true;
+            Assert.Equal(id, Kuld<ResponseStoreDontesData>("StoreDontes", new RequestStoreDontesData { FelhasznaloLogin = "u1", Dontes = dontes }).DontesId);
+            Assert.True(Kuld<ResponseGetDontesData>("GetDontes", new RequestGetDontesData { FelhasznaloLogin = "u1", DontesId = id }).Dontes.Visszavonva);
         }
 
         [Fact]
@@ -205,7 +211,12 @@ namespace EAdatIFTestClient.Tests
             Assert.Contains("987654", File.ReadAllText(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev + ".txt")));
             Assert.True(File.Exists(Path.Combine(ert.HibaDir, ert.aktKeresFajlNev)));
             Assert.Empty(Directory.GetFiles(ert.ValaszDir));
-            Assert.Equal(2, ert.lbxHiba.Items.Count);
+
+            // A request that is gone from Keres before it is taken: its error is still written.
+            ert.aktKeresFajlNev = "GetUgyfel_eltunt.xml";
+            Feldolgozas();
+            Assert.True(File.Exists(Path.Combine(ert.HibaDir, "GetUgyfel_eltunt.xml.txt")));
+            Assert.Equal(3, ert.lbxHiba.Items.Count);
             Assert.False(ert.fut);
         }
 
