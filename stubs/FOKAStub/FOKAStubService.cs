@@ -38,10 +38,7 @@ namespace FOKAStub
             lock (zar)
             {
                 UgyfelData ugyfel = request.Ugyfel;
-                if (ugyfel.Id == null)
-                    ugyfel.Id = ugyfelek.Count + 1;
-                else
-                    Keres(ugyfelek, ugyfel.Id, "ügyfél");
+                ugyfel.Id = Azonosito(ugyfelek, ugyfel.Id, "ügyfél");
                 ugyfelek[ugyfel.Id.Value] = ugyfel;
                 return new ResponseStoreUgyfelData { UgyfelId = ugyfel.Id };
             }
@@ -115,10 +112,7 @@ namespace FOKAStub
             {
                 DontesData dontes = request.Dontes;
                 Keres(ugyfelek, dontes.UgyfelId, "ügyfél");
-                if (dontes.Id == null)
-                    dontes.Id = dontesek.Count + 1;
-                else
-                    Keres(dontesek, dontes.Id, "döntés");
+                dontes.Id = Azonosito(dontesek, dontes.Id, "döntés");
                 dontesek[dontes.Id.Value] = dontes;
                 return new ResponseStoreDontesData { DontesId = dontes.Id };
             }
@@ -135,12 +129,20 @@ namespace FOKAStub
         long? KerelemTarolas(KerelemData kerelem)
         {
             Keres(ugyfelek, kerelem.UgyfelId, "ügyfél");
-            if (kerelem.Id == null)
-                kerelem.Id = kerelmek.Count + 1;
-            else
-                Keres(kerelmek, kerelem.Id, "kérelem");
+            kerelem.Id = Azonosito(kerelmek, kerelem.Id, "kérelem");
             kerelmek[kerelem.Id.Value] = kerelem;
             return kerelem.Id;
+        }
+
+        /// <summary>
+        /// The Id to store an entry under: a new one if it has none, else its own, which must be known.
+        /// </summary>
+        static long Azonosito<T>(Dictionary<long, T> tar, long? id, string mi)
+        {
+            if (id == null)
+                return tar.Count + 1;
+            Keres(tar, id, mi);
+            return id.Value;
         }
 
         static T Keres<T>(Dictionary<long, T> tar, long? id, string mi)
