@@ -199,7 +199,7 @@ namespace EAdatIFTestClient
         public void timer1_Tick(object sender, EventArgs e)
         {
             string[] fajlok = Directory.GetFiles(ert.KeresDir);
-            Array.Sort(fajlok, (a, b) => File.GetLastWriteTime(a).CompareTo(File.GetLastWriteTime(b)));
+            Array.Sort(Array.ConvertAll(fajlok, File.GetLastWriteTime), fajlok);
             ert.lbxKeresLista.Items.Clear();
             string kovetkezo = null;
             foreach (string fajl in fajlok)
